@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Core;
 using Core.Entities;
 using Core.Extensions;
-using Core.User.DTOs;
 
 namespace WinForm.Dialogs
 {

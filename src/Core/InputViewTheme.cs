@@ -1,0 +1,10 @@
+namespace Core;
+
+/// <summary>
+/// The colour themes of InputView.
+/// </summary>
+public enum InputViewTheme
+{
+    Default,
+    SolleRa
+}
