@@ -1,3 +1,4 @@
+using System.Reflection;
 using Core.Entities;
 using Core.Extensions;
 using WinForm.Core.Controls.Buttons;
@@ -45,6 +46,26 @@ public class DialogTests
         Assert.Equal(DialogResult.OK, view.ShowDialog());
         var user = view.AddedUser;
         Assert.Equal(("alice", "pw1", "Al", 0), (user.Name, user.Password, user.Nickname, user.Role));
+    }
+
+    [Fact]
+    public void AddUserView_accepts_enter_in_the_password_box()
+    {
+        using var view = new AddUserView();
+        view.Shown += (sender, args) =>
+        {
+            Find<TextBox>(view, "NameBox").Text = "alice";
+            var password = Find<TextBox>(view, "PasswordBox");
+            password.Focus();
+            password.Text = "pw1";
+            // SendKeys needs a window manager's active window, so the key is raised on the box itself.
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)!
+                .Invoke(password, new object[] { new KeyEventArgs(Keys.Enter) });
+        };
+
+        Assert.Equal(DialogResult.OK, view.ShowDialog());
+        var user = view.AddedUser;
+        Assert.Equal(("alice", "pw1", 1), (user.Name, user.Password, user.Role));
     }
 
     [Fact]

@@ -46,16 +46,14 @@ namespace WinForm.Dialogs
         }
         private void HandleAddUser()
         {
-            // Validation reads AddedUser as the bindings last wrote it, and the box texts are
-            // copied in only after it passes.
+            AddedUser.Name = NameBox.Text;
+            AddedUser.Password = PasswordBox.Text;
+            AddedUser.Nickname = NicknameBox.Text;
             if (!AddedUser.IsUserValid())
             {
                 MessageBox.Show("请完善用户名及密码", "提示"); // 提示
                 return;
             }
-            AddedUser.Name = NameBox.Text;
-            AddedUser.Password = PasswordBox.Text;
-            AddedUser.Nickname = NicknameBox.Text;
             // radioButton1 starts checked before the handler above is attached, so Role is set
             // again here.
             AddedUser.Role = radioButton1.Checked ? 1 : 0;
